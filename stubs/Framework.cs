@@ -194,7 +194,10 @@ namespace Ice.Lib.Framework
             if (control is CheckBox)
                 ((CheckBox)control).Checked = value is bool && (bool)value;
             else if (control is ComboBox)
+            {
+                ((ComboBox)control).SelectedIndex = -1;
                 ((ComboBox)control).SelectedValue = value ?? "";
+            }
             else
                 control.Text = Convert.ToString(value);
         }
@@ -218,6 +221,7 @@ namespace Ice.Lib.Framework
             {
                 grid.DataMember = "";
                 grid.DataSource = data;
+                grid.VisibleChanged += (s, e) => grid.BeginInvoke((Action)(() => Show(grid, null, null, null)));
                 grid.SelectionChanged += (s, e) =>
                 {
                     if (!refreshing && grid.Focused && grid.SelectedRows.Count > 0)
@@ -243,12 +247,12 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>
-        /// Writes the text box the user is still in, as leaving it would.
+        /// Writes what the user typed in a text box not yet left, as leaving it would.
         /// </summary>
         internal void Commit()
         {
             foreach (KeyValuePair<Control, string> pair in bound)
-                if (pair.Key is TextBox && pair.Key.Focused)
+                if (pair.Key is TextBox)
                     Write(pair.Value, pair.Key.Text);
         }
 

@@ -90,11 +90,16 @@ namespace Infragistics.Win.UltraWinGrid
                 DataGridViewColumn shown = Columns[column.Key];
                 if (shown == null)
                     continue;
+                // Moved to the end in position order: Mono keeps DisplayIndex only when it
+                // matches the column's index.
+                Columns.Remove(shown);
+                Columns.Add(shown);
                 shown.Visible = !column.Hidden;
-                shown.DisplayIndex = column.Header.VisiblePosition;
                 if (column.Width > 0)
                     shown.Width = column.Width;
             }
+            foreach (DataGridViewColumn shown in Columns)
+                shown.DisplayIndex = shown.Index;
         }
     }
 
