@@ -120,6 +120,7 @@ namespace Ice.Lib.Framework
     public class EpiDataView
     {
         private DataView data;
+        private DataRow current;
         private readonly List<KeyValuePair<Control, string>> bound = new List<KeyValuePair<Control, string>>();
         private readonly List<RowRule> rules = new List<RowRule>();
         private bool refreshing;
@@ -127,7 +128,21 @@ namespace Ice.Lib.Framework
 
         public bool AddEnabled { get; set; }
         public string AddText { get; set; }
-        public int Row { get; set; } = -1;
+
+        /// <summary>
+        /// The current row's index in dataView, which follows the row when the view is sorted.
+        /// </summary>
+        public int Row
+        {
+            get
+            {
+                for (int i = 0; current != null && i < data.Count; i++)
+                    if (data[i].Row == current)
+                        return i;
+                return -1;
+            }
+            set { current = value < 0 ? null : data[value].Row; }
+        }
 
         public DataView dataView
         {
@@ -144,7 +159,7 @@ namespace Ice.Lib.Framework
             }
         }
 
-        internal DataRow CurrentRow { get { return Row < 0 ? null : data[Row].Row; } }
+        internal DataRow CurrentRow { get { return Row < 0 ? null : current; } }
 
         public void AddRowRule(RowRule rule)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -208,6 +209,13 @@ namespace Tests
                 grid.Focus();
                 grid.Rows[0].Selected = true;
                 Assert.Equal("LST1", screen.Get<TextBox>("txtPayTypeID").Text);
+                // On a sorted list, a new row keeps its edits when its key moves it.
+                grid.Sort(grid.Columns["PayTypeID"], ListSortDirection.Descending);
+                screen.Get<TabControl>("windowDockingArea1").SelectedIndex = 0;
+                screen.Tool("NewPayType");
+                screen.Type("txtPayTypeID", "LST3");
+                screen.Type("txtDescription", "Moved");
+                Assert.Equal("Moved", grid.Rows[0].Cells["Description"].Value);
             }
         }
 
