@@ -37,7 +37,7 @@ namespace Tests
                 foreach (string label in new[] { "lblDescription", "lblPRProviderID", "lblIndirectCode", "lblOTCalc", "lblPayReg", "lblPayOther" })
                     Assert.NotEqual("", screen.Get<Label>(label).Text);
                 // TransactionLoad ran: its New text shows and the empty form only takes a key.
-                Assert.True(screen.Form.Controls.OfType<ToolStrip>().Single().Items[0].Text == "NewPayType");
+                Assert.Equal("NewPayType", screen.Form.Controls.OfType<ToolStrip>().Single().Items[0].Text);
                 Assert.True(screen.Get<TextBox>("txtPayTypeID").Enabled);
                 Assert.False(screen.Get<TextBox>("txtDescription").Enabled);
             }
@@ -52,8 +52,9 @@ namespace Tests
                 Assert.True(screen.Get<TextBox>("txtPayTypeID").Enabled);
                 screen.Type("txtPayTypeID", "NEW1");
                 screen.Type("txtDescription", "Night shift");
-                screen.Type("txtPRProviderID", "EXT9");
                 screen.Get<CheckBox>("chkOTCalc").Checked = true;
+                // Typed, and Save clicked without leaving the field.
+                screen.Get<TextBox>("txtPRProviderID").Text = "EXT9";
                 screen.Tool("Save");
                 Assert.False(screen.Get<TextBox>("txtPayTypeID").Enabled);
             }
