@@ -126,6 +126,12 @@ namespace Tests
                 Assert.True(payReg.Checked);
                 Assert.False(otherCode.Enabled);
                 Assert.Equal("", otherCode.Text);
+                // A flag changed on another row than the current one flips that row's pair.
+                screen.Tool("NewPayType");
+                DataTable table = ((DataView)screen.Get<DataGridView>("grdList").DataSource).Table;
+                table.Rows[0]["PayReg"] = false;
+                Assert.True((bool)table.Rows[0]["PayOther"]);
+                Assert.False((bool)table.Rows[1]["PayOther"]);
             }
         }
 

@@ -60,12 +60,12 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
                     codeChangedData = true;
                     // Keeps the flags opposite: PayReg set true gives PayOther false, PayReg set
                     // false gives PayOther true.
-                    this.view.dataView[this.view.Row]["PayOther"] = !Convert.ToBoolean(this.view.dataView[this.view.Row]["PayReg"]);
+                    e.Row["PayOther"] = !Convert.ToBoolean(e.Row["PayReg"]);
                     codeChangedData = false;
                     break;
                 case "PayOther":
                     codeChangedData = true;
-                    this.view.dataView[this.view.Row]["PayReg"] = !Convert.ToBoolean(this.view.dataView[this.view.Row]["PayOther"]);
+                    e.Row["PayReg"] = !Convert.ToBoolean(e.Row["PayOther"]);
                     codeChangedData = false;
                     break;
                 default:
