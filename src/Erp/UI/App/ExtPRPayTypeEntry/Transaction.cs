@@ -24,7 +24,7 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             this.adapter = new Erp.Adapters.ExtPRPayTypeAdapter(this);
             adapter.BOConnect();
 
-            view.dataView = new System.Data.DataView((DataTable)adapter.ExtPRPayTypeData.ExtPRPayType);
+            view.dataView = new System.Data.DataView(adapter.ExtPRPayTypeData.ExtPRPayType);
 
             view.AddEnabled = true;
             view.AddText = "NewPayType";
@@ -32,7 +32,7 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             Add("ExtPRPayType", view);
 
             DisableKeyField();
-            ((DataTable)adapter.ExtPRPayTypeData.ExtPRPayType).ColumnChanged += new DataColumnChangeEventHandler(ExtPRPayType_ColumnChanged);
+            adapter.ExtPRPayTypeData.ExtPRPayType.ColumnChanged += new DataColumnChangeEventHandler(ExtPRPayType_ColumnChanged);
 
             setupRowRules();
         }
@@ -152,7 +152,7 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
         {
             if (disposing)
             {
-                ((DataTable)adapter.ExtPRPayTypeData.ExtPRPayType).ColumnChanged -= new DataColumnChangeEventHandler(ExtPRPayType_ColumnChanged);
+                adapter.ExtPRPayTypeData.ExtPRPayType.ColumnChanged -= new DataColumnChangeEventHandler(ExtPRPayType_ColumnChanged);
             }
 
             base.Dispose(disposing);
