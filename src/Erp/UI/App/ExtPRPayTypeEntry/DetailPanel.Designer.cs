@@ -30,17 +30,17 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DetailPanel));
-            Infragistics.Win.Appearance appearance16 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand2 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance20 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance5 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance6 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance8 = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance13 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance14 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance15 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance17 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance appearance18 = new Infragistics.Win.Appearance();
             this.btnPayTypeID = new Ice.Lib.Framework.EpiButton();
             this.txtPayTypeID = new Ice.Lib.Framework.EpiTextBox();
             this.grpDetail = new Ice.Lib.Framework.EpiGroupBox();
@@ -85,8 +85,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // txtPayTypeID
             // 
-            resources.ApplyResources(appearance16, "appearance1");
-            this.txtPayTypeID.Appearance = appearance16;
+            resources.ApplyResources(appearance1, "appearance1");
+            this.txtPayTypeID.Appearance = appearance1;
             this.txtPayTypeID.AutoSize = false;
             this.txtPayTypeID.DBColumn = "PayTypeID";
             this.txtPayTypeID.EpiBinding = "ExtPRPayType.PayTypeID";
@@ -168,8 +168,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblPayOther
             // 
-            resources.ApplyResources(appearance20, "appearance3");
-            this.lblPayOther.Appearance = appearance20;
+            resources.ApplyResources(appearance3, "appearance3");
+            this.lblPayOther.Appearance = appearance3;
             this.lblPayOther.EpiGuid = "9f4a8640-78df-4d29-bf13-b31b3e61619b";
             this.lblPayOther.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblPayOther.Location = new System.Drawing.Point(108, 185);
@@ -193,8 +193,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblPayReg
             // 
-            resources.ApplyResources(appearance5, "appearance4");
-            this.lblPayReg.Appearance = appearance5;
+            resources.ApplyResources(appearance4, "appearance4");
+            this.lblPayReg.Appearance = appearance4;
             this.lblPayReg.EpiGuid = "e975d79f-c0c1-4490-8eb2-0b9c33a59a8e";
             this.lblPayReg.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblPayReg.Location = new System.Drawing.Point(108, 157);
@@ -218,8 +218,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblOTCalc
             // 
-            resources.ApplyResources(appearance10, "appearance5");
-            this.lblOTCalc.Appearance = appearance10;
+            resources.ApplyResources(appearance5, "appearance5");
+            this.lblOTCalc.Appearance = appearance5;
             this.lblOTCalc.EpiGuid = "f160f750-18aa-4fe4-9689-4debcf4d4c74";
             this.lblOTCalc.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblOTCalc.Location = new System.Drawing.Point(14, 129);
@@ -230,8 +230,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblIndirectCode
             // 
-            resources.ApplyResources(appearance13, "appearance6");
-            this.lblIndirectCode.Appearance = appearance13;
+            resources.ApplyResources(appearance6, "appearance6");
+            this.lblIndirectCode.Appearance = appearance6;
             this.lblIndirectCode.EpiGuid = "4f8b0e9c-d6d9-4551-8027-d5cfaac32730";
             this.lblIndirectCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblIndirectCode.Location = new System.Drawing.Point(81, 98);
@@ -242,8 +242,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // txtPRProviderID
             // 
-            resources.ApplyResources(appearance14, "appearance7");
-            this.txtPRProviderID.Appearance = appearance14;
+            resources.ApplyResources(appearance7, "appearance7");
+            this.txtPRProviderID.Appearance = appearance7;
             this.txtPRProviderID.AutoSize = false;
             this.txtPRProviderID.DBColumn = "ExtPayTypeID";
             this.txtPRProviderID.EpiBinding = "ExtPRPayType.ExtPayTypeID";
@@ -256,8 +256,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblPRProviderID
             // 
-            resources.ApplyResources(appearance15, "appearance8");
-            this.lblPRProviderID.Appearance = appearance15;
+            resources.ApplyResources(appearance8, "appearance8");
+            this.lblPRProviderID.Appearance = appearance8;
             this.lblPRProviderID.EpiGuid = "6b622b10-bb1c-46ac-9517-11cfb4ad12a3";
             this.lblPRProviderID.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblPRProviderID.Location = new System.Drawing.Point(81, 71);
@@ -268,8 +268,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // txtDescription
             // 
-            resources.ApplyResources(appearance17, "appearance9");
-            this.txtDescription.Appearance = appearance17;
+            resources.ApplyResources(appearance9, "appearance9");
+            this.txtDescription.Appearance = appearance9;
             this.txtDescription.AutoSize = false;
             this.txtDescription.DBColumn = "Description";
             this.txtDescription.EpiBinding = "ExtPRPayType.Description";
@@ -282,8 +282,8 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // 
             // lblDescription
             // 
-            resources.ApplyResources(appearance18, "appearance10");
-            this.lblDescription.Appearance = appearance18;
+            resources.ApplyResources(appearance10, "appearance10");
+            this.lblDescription.Appearance = appearance10;
             this.lblDescription.EpiGuid = "77bdd96b-7c51-472a-ab56-68a96dac352d";
             this.lblDescription.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.lblDescription.Location = new System.Drawing.Point(81, 43);
