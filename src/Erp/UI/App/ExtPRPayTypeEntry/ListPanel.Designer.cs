@@ -120,15 +120,15 @@ namespace Erp.UI.App.ExtPRPayTypeEntry
             // cboIndirectCode
             // 
             this.cboIndirectCode.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
-            ((Ice.Lib.Framework.EpiUltraCombo)(this.cboIndirectCode)).DBColumn = "IndirectCode";
+            this.cboIndirectCode.DBColumn = "IndirectCode";
             cboIndirectCode_DisplayLayout_Band0.ColHeadersVisible = false;
             cboIndirectCode_DisplayLayout_Band0.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.None;
             cboIndirectCode_DisplayLayout_Band0.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.None;
             this.cboIndirectCode.DisplayLayout.BandsSerializer.Add(cboIndirectCode_DisplayLayout_Band0);
             this.cboIndirectCode.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Rounded1;
-            ((Ice.Lib.Framework.EpiCombo)(this.cboIndirectCode)).EpiAltSearchMethod = null;
-            ((Ice.Lib.Framework.EpiUltraCombo)(this.cboIndirectCode)).EpiBinding = "ExtPRPayType.IndirectCode";
-            ((Ice.Lib.Framework.EpiUltraCombo)(this.cboIndirectCode)).EpiGuid = "4603fa74-fa97-427b-8b84-387c8c7f86f9";
+            this.cboIndirectCode.EpiAltSearchMethod = null;
+            this.cboIndirectCode.EpiBinding = "ExtPRPayType.IndirectCode";
+            this.cboIndirectCode.EpiGuid = "4603fa74-fa97-427b-8b84-387c8c7f86f9";
             this.cboIndirectCode.Location = new System.Drawing.Point(206, 113);
             this.cboIndirectCode.Name = "cboIndirectCode";
             this.cboIndirectCode.Size = new System.Drawing.Size(174, 22);
